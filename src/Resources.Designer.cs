@@ -13,8 +13,7 @@ namespace Check.R.Rsx.Properties {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Check.R.Rsx.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("Check.R.Rsx.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
